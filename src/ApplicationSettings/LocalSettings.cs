@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using System.Windows;
-using Ident.ObjectModel.Resources.ErrorMessages;
+using static Ident.ObjectModel.Resources.ErrorMessages;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Ralsatra.ApplicationFramework.Foundation.Model;

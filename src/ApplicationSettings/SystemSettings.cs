@@ -3,7 +3,7 @@
 using System;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Qiagen.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Foundation.Model;
 
 #endregion
 

@@ -1,6 +1,6 @@
 using System;
 
-using Qiagen.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Foundation.Model;
 using Ident.ObjectModel.AuditTrail;
 using Ident.ObjectModel.DataTypes;
 

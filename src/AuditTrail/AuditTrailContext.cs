@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using Qiagen.ApplicationFramework.Internationalization;
+using Ralsatra.ApplicationFramework.Internationalization;
 
 using Ident.ObjectModel.Resources; 
 

@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Globalization;
 using System.Reflection;
-using Qiagen.ApplicationFramework.Foundation.Model;
-using Qiagen.ApplicationFramework.Internationalization;
+using Ralsatra.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Internationalization;
 using Ident.ObjectModel.DataTypes;
 using Ident.ObjectModel.Experiments;
 
@@ -22,7 +22,7 @@ namespace Ident.ObjectModel.AuditTrail
 		/// Backing field for LogMessage. It stays null when an entry is built from a message ID and
 		/// the two message texts instead of from a message object.
 		/// </summary>
-		private QiagenMessageBase qiagenMessage;
+		private RalsatraMessageBase qiagenMessage;
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="AuditTrailMessage"/> class for deserialization purposes only.
@@ -41,7 +41,7 @@ namespace Ident.ObjectModel.AuditTrail
         /// <param name="logMessage">The actual message that is to be logged. The message is usually one of the messages defined in the audit trail message files of localisation resources.</param>
         /// <param name="experimentId">The experiment ID of the experiment where the audit trail entry was logged.</param>
         /// <param name="experimentName">The experiment name where the audit trail entry was logged.</param>
-		public AuditTrailMessage(DateTime logTime, Guid applicationId, AuditTrailContext context, String userId, QiagenMessageBase logMessage, Int32? experimentId, String experimentName)
+		public AuditTrailMessage(DateTime logTime, Guid applicationId, AuditTrailContext context, String userId, RalsatraMessageBase logMessage, Int32? experimentId, String experimentName)
 		{
 			LogTime = logTime;
             AuditTrailApplicationID = new AuditTrailApplicationID(applicationId);
@@ -115,7 +115,7 @@ namespace Ident.ObjectModel.AuditTrail
 		/// <param name="userId">The user ID of the user using the system when the message is logged.</param>
 		/// <param name="logMessage">The actual message that is to be logged. The message is usually one of the messages defined in the audit trail message files of localisation resources.</param>
 		/// <param name="signatureRelated">true if the audit trail message is a signature related message.</param>
-		public AuditTrailMessage(DateTime logTime, Guid applicationId, AuditTrailContext context, String userId, QiagenMessageBase logMessage, Boolean signatureRelated)
+		public AuditTrailMessage(DateTime logTime, Guid applicationId, AuditTrailContext context, String userId, RalsatraMessageBase logMessage, Boolean signatureRelated)
 		{
 			LogTime = logTime;
             AuditTrailApplicationID = new AuditTrailApplicationID(applicationId);
@@ -136,7 +136,7 @@ namespace Ident.ObjectModel.AuditTrail
 		/// <param name="experimentId">The experiment ID of the experiment where the audit trail entry was logged.</param>
 		/// <param name="experimentName">The experiment name where the audit trail entry was logged.</param>
 		/// <param name="signatureRelated">true if the audit trail message is a signature related message.</param>
-		public AuditTrailMessage(DateTime logTime, Guid applicationId, AuditTrailContext context, String userId, QiagenMessageBase logMessage, Int32? experimentId, String experimentName, Boolean signatureRelated)
+		public AuditTrailMessage(DateTime logTime, Guid applicationId, AuditTrailContext context, String userId, RalsatraMessageBase logMessage, Int32? experimentId, String experimentName, Boolean signatureRelated)
 			: this(logTime, applicationId, context, userId, logMessage, experimentId, experimentName)
 		{
 			SignatureRelated = signatureRelated;
@@ -151,7 +151,7 @@ namespace Ident.ObjectModel.AuditTrail
 		/// <param name="userId">The user ID of the user using the system when the message is logged.</param>
 		/// <param name="logMessage">The actual message that is to be logged. The message is usually one of the messages defined in the audit trail message files of localisation resources.</param>
 		/// <param name="experiment">The experiment where the audit trail entry was logged.</param>
-		public AuditTrailMessage(DateTime logTime, Guid applicationId, AuditTrailContext context, String userId, QiagenMessageBase logMessage, Experiment experiment)
+		public AuditTrailMessage(DateTime logTime, Guid applicationId, AuditTrailContext context, String userId, RalsatraMessageBase logMessage, Experiment experiment)
 		{
 			LogTime = logTime;
             AuditTrailApplicationID = new AuditTrailApplicationID(applicationId);
@@ -209,7 +209,7 @@ namespace Ident.ObjectModel.AuditTrail
 		/// <summary>
 		/// Gets the actual message that was logged.
 		/// </summary>
-		public QiagenMessageBase LogMessage
+		public RalsatraMessageBase LogMessage
 		{
 			get { return qiagenMessage; }
 			private set

@@ -1,4 +1,4 @@
-using Qiagen.ApplicationFramework.Internationalization;
+using Ralsatra.ApplicationFramework.Internationalization;
 using Ident.ObjectModel.Resources;
 
 namespace Ident.ObjectModel.DataTypes

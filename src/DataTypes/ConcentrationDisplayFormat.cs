@@ -1,5 +1,5 @@
 using System;
-using Qiagen.ApplicationFramework.Internationalization;
+using Ralsatra.ApplicationFramework.Internationalization;
 using Ident.ObjectModel.Resources; 
 
 namespace Ident.ObjectModel.DataTypes

@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Qiagen.ApplicationFramework.Foundation.CustomAttributes;
-using Qiagen.ApplicationFramework.Foundation.Model;
-using Qiagen.ApplicationFramework.Foundation.Security;
-using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
+using Ralsatra.ApplicationFramework.Foundation.CustomAttributes;
+using Ralsatra.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Foundation.Security;
+using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
 using Ident.ObjectModel.DataTypes;
 using Ident.ObjectModel.Experiments.AnalysisResult;
 using Ident.ObjectModel.Experiments.Order;
@@ -23,17 +23,17 @@ namespace Ident.ObjectModel.Experiments
     {
         #region Field(s)
 
-        private IQiagenObservableList<Sample> samples;
+        private IRalsatraObservableList<Sample> samples;
         private Kit assayKit;
         private Boolean assayKitExpired;
         private AssayAnalysisResultBase analysisResult;
         private String profileName;
-        private QiagenVersion profileVersion;
+        private RalsatraVersion profileVersion;
         private ApplicationMode applicationMode;
         private AssayReleaseStatus releaseStatus;
         private Boolean ignoreInvalidControls;
         private Boolean hasStripTubePattern;
-        private QiagenVersion runOnPluginVersion;
+        private RalsatraVersion runOnPluginVersion;
 		private AssayReusableDatabase reusableData;
 
         #endregion
@@ -47,7 +47,7 @@ namespace Ident.ObjectModel.Experiments
         {
             // Samples starts as an empty list, not null. The assay kit, the analysis result and
             // the profile fields stay null until they are assigned.
-            this.samples = new QiagenObservableList<Sample>(new List<Sample>());
+            this.samples = new RalsatraObservableList<Sample>(new List<Sample>());
             // Makes explicit that invalid controls are not ignored by default.
             this.ignoreInvalidControls = false;
         }
@@ -58,7 +58,7 @@ namespace Ident.ObjectModel.Experiments
         /// <summary>
         /// Gets or sets the collection of sample.
         /// </summary>
-        public virtual IQiagenObservableList<Sample> Samples
+        public virtual IRalsatraObservableList<Sample> Samples
         {
             get { return this.samples; }
             // Only subclasses can replace the list. Every assignment raises PropertyChanged, even
@@ -133,13 +133,13 @@ namespace Ident.ObjectModel.Experiments
         /// <summary>
         /// Gets or sets the version of the profile.
         /// </summary>
-        public virtual QiagenVersion ProfileVersion
+        public virtual RalsatraVersion ProfileVersion
         {
             get { return this.profileVersion; }
             set
             {
                 // Compared with the version type's != operator, which is reference inequality
-                // unless QiagenVersion overloads it.
+                // unless RalsatraVersion overloads it.
                 if (this.profileVersion != value)
                 {
                     this.profileVersion = value;
@@ -257,7 +257,7 @@ namespace Ident.ObjectModel.Experiments
         /// <summary>
         /// Gets or sets the plugin version the assay was run on.
         /// </summary>
-        public virtual QiagenVersion RunOnPluginVersion
+        public virtual RalsatraVersion RunOnPluginVersion
         {
             get { return this.runOnPluginVersion; }
             set

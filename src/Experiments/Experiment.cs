@@ -4,15 +4,15 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Qiagen.ApplicationFramework.Foundation.CustomAttributes;
-using Qiagen.ApplicationFramework.Foundation.Security;
-using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
-using Qiagen.ApplicationFramework.Internationalization;
+using Ralsatra.ApplicationFramework.Foundation.CustomAttributes;
+using Ralsatra.ApplicationFramework.Foundation.Security;
+using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
+using Ralsatra.ApplicationFramework.Internationalization;
 using Ident.ObjectModel.DataTypes;
 using Ident.ObjectModel.Experiments.AnalysisResult;
 using Ident.ObjectModel.Experiments.RunResult;
 using Ident.ObjectModel.Profiles.Assay.Run;
-using Ident.ObjectModel.Resources.ErrorMessages;
+using static Ident.ObjectModel.Resources.ErrorMessages;
 
 
 namespace Ident.ObjectModel.Experiments
@@ -33,11 +33,11 @@ namespace Ident.ObjectModel.Experiments
         /// </summary>
         public Experiment()
         {
-            this.assays = new QiagenObservableList<Assay>(new List<Assay>());
+            this.assays = new RalsatraObservableList<Assay>(new List<Assay>());
 
-            this.tubes = new QiagenObservableList<Tube>(new List<Tube>());
-            this.warnings = new QiagenObservableList<string>(new List<string>());
-            this.errors = new QiagenObservableList<string>(new List<string>());
+            this.tubes = new RalsatraObservableList<Tube>(new List<Tube>());
+            this.warnings = new RalsatraObservableList<string>(new List<string>());
+            this.errors = new RalsatraObservableList<string>(new List<string>());
             this.worklistCreationDate = new DateTime(1970, 1, 1);
             this.worklistLastModified = new DateTime(1970, 1, 1);
             this.applicationId = Guid.Empty;
@@ -94,7 +94,7 @@ namespace Ident.ObjectModel.Experiments
             }
         }
 
-        public virtual IQiagenObservableList<Assay> Assays
+        public virtual IRalsatraObservableList<Assay> Assays
         {
             get
             {
@@ -110,7 +110,7 @@ namespace Ident.ObjectModel.Experiments
             }
         }
 
-        public virtual IQiagenObservableList<string> Warnings
+        public virtual IRalsatraObservableList<string> Warnings
         {
             get { return warnings; }
             protected set
@@ -123,7 +123,7 @@ namespace Ident.ObjectModel.Experiments
             }
         }
 
-        public virtual IQiagenObservableList<string> Errors
+        public virtual IRalsatraObservableList<string> Errors
         {
             get { return errors; }
             protected set
@@ -405,7 +405,7 @@ namespace Ident.ObjectModel.Experiments
             }
         }
 
-        public virtual IQiagenObservableList<Tube> Tubes
+        public virtual IRalsatraObservableList<Tube> Tubes
         {
             get { return tubes; }
             // As with Assays, the change notice is raised on every assignment. The lookup methods
@@ -546,7 +546,7 @@ namespace Ident.ObjectModel.Experiments
                 // validation before the sort, so the later checks only ever see unique positions.
                 if (currentTubes.Contains(tube.Position))
                 {
-                    QiagenMessage validationMessage = new QiagenMessage(MessageKeys.Validation_Experiment_TubePositionsNotUnique, tube.Position);
+                    RalsatraMessage validationMessage = new RalsatraMessage(MessageKeys.Validation_Experiment_TubePositionsNotUnique, tube.Position);
                     results.AddResult(new ValidationResult(validationMessage, this, "Tubes", String.Empty, null));
                     return;
                 }
@@ -561,7 +561,7 @@ namespace Ident.ObjectModel.Experiments
             // or below, or a lowest position of 2, fail here.
             if (currentTubes.FirstOrDefault() != 1)
             {
-                QiagenMessage validationMessage = new QiagenMessage(MessageKeys.Validation_Experiment_TubePositionsDoNotStartAtOne);
+                RalsatraMessage validationMessage = new RalsatraMessage(MessageKeys.Validation_Experiment_TubePositionsDoNotStartAtOne);
                 results.AddResult(new ValidationResult(validationMessage, this, "Tubes", String.Empty, null));
                 return;
             }
@@ -572,7 +572,7 @@ namespace Ident.ObjectModel.Experiments
             {
                 if (prevVal + 1 != tubePosition)
                 {
-                    QiagenMessage validationMessage = new QiagenMessage(MessageKeys.Validation_Experiment_TubePositionMissing, tubePosition);
+                    RalsatraMessage validationMessage = new RalsatraMessage(MessageKeys.Validation_Experiment_TubePositionMissing, tubePosition);
                     results.AddResult(new ValidationResult(validationMessage, this, "Tubes", String.Empty, null));
                     return;
                 }
@@ -678,7 +678,7 @@ namespace Ident.ObjectModel.Experiments
         #region Private members
         private string instrumentSerialNumber;
         private ApplicationMode applicationMode;
-        private IQiagenObservableList<Assay> assays;
+        private IRalsatraObservableList<Assay> assays;
         private ExperimentStatus experimentStatus;
         private ArchivalStatus archivalStatus;
         private string operatorName;
@@ -694,12 +694,12 @@ namespace Ident.ObjectModel.Experiments
         private string runOnSoftwareversion;
         private ExperimentRunResult runResult;
         private ExperimentAnalysisResultBase analysisResult;
-        private IQiagenObservableList<Tube> tubes;
+        private IRalsatraObservableList<Tube> tubes;
         private string externalOrderId;
         private string comment;
         private RunProfile mergedRunProfile;
-        private IQiagenObservableList<string> warnings;
-        private IQiagenObservableList<string> errors;
+        private IRalsatraObservableList<string> warnings;
+        private IRalsatraObservableList<string> errors;
         private RunRelease runRelease;
         private Guid applicationId;
         private CyclerType cyclerType;

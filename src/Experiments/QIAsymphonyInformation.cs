@@ -1,6 +1,6 @@
 using System;
-using Qiagen.ApplicationFramework.Foundation.Model;
-using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
+using Ralsatra.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
 using Ident.ObjectModel.Experiments.QIAsymphony.SecondLevel;
 using Ident.ObjectModel.Experiments.QIAsymphony.ThirdLevel;
 using Ident.ObjectModel.Experiments.QIAsymphony.FourthLevel;
@@ -20,9 +20,9 @@ namespace Ident.ObjectModel.Experiments
         private String symphonyOperatorName;
         private DateTime? startOfAssaySetupRun;
         private DateTime? endOfAssaySetupRun;
-        private IQiagenObservableList<SPLoadedKitExperiment> symphonyLoadedKitList;
+        private IRalsatraObservableList<SPLoadedKitExperiment> symphonyLoadedKitList;
         private ExperimentSamplePreparationTrack samplePreparationTrack;
-        private IQiagenObservableList<MessageExperiment> messageExperimentList;
+        private IRalsatraObservableList<MessageExperiment> messageExperimentList;
         
         ///<summary>
         /// Initializes a new instance of the <see cref="QIAsymphonyInformation"/> class.
@@ -31,8 +31,8 @@ namespace Ident.ObjectModel.Experiments
         {
             // Both lists start empty rather than null, so callers can add to them at once.
             // SamplePreparationTrack, by contrast, stays null until it is set.
-            this.symphonyLoadedKitList = new QiagenObservableList<SPLoadedKitExperiment>();
-            this.messageExperimentList = new QiagenObservableList<MessageExperiment>();
+            this.symphonyLoadedKitList = new RalsatraObservableList<SPLoadedKitExperiment>();
+            this.messageExperimentList = new RalsatraObservableList<MessageExperiment>();
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace Ident.ObjectModel.Experiments
         /// <summary>
         /// Gets or sets the loaded kit list.
         /// </summary>
-        public virtual IQiagenObservableList<SPLoadedKitExperiment> SPLoadedKitExperiments
+        public virtual IRalsatraObservableList<SPLoadedKitExperiment> SPLoadedKitExperiments
         {
             get
             {
@@ -193,7 +193,7 @@ namespace Ident.ObjectModel.Experiments
         /// <summary>
         /// Gets or sets the MessageList.
         /// </summary>
-        public virtual IQiagenObservableList<MessageExperiment> BatchTrackMessages
+        public virtual IRalsatraObservableList<MessageExperiment> BatchTrackMessages
         {
             get
             {

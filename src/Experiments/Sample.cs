@@ -9,9 +9,9 @@ namespace Ident.ObjectModel.Experiments
     using Ident.ObjectModel.Experiments.AnalysisResult;
     using Ident.ObjectModel.Experiments.QIAsymphony.FourthLevel;
     using Ident.ObjectModel.Profiles.Assay;
-    using Qiagen.ApplicationFramework.Foundation.Model;
-    using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
-    using Qiagen.ApplicationFramework.Internationalization;
+    using Ralsatra.ApplicationFramework.Foundation.Model;
+    using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
+    using Ralsatra.ApplicationFramework.Internationalization;
 
     /// <summary>
     /// This class contains all methods and properties necessary to be able to store the necessary information about Sample.
@@ -28,7 +28,7 @@ namespace Ident.ObjectModel.Experiments
         private ControlType controlType;
         private SampleType sampleType;
         private string orderComment;
-        private IQiagenObservableList<Target> targets;
+        private IRalsatraObservableList<Target> targets;
         private SampleRelease sampleRelease;
         private UpstreamStatus upstreamStatus;
         private string spBatchId;
@@ -37,7 +37,7 @@ namespace Ident.ObjectModel.Experiments
         private double icConcentration;
         private string icConcentrationFormatted;
         private string icConcentrationUnit;
-        private IQiagenObservableList<StateHistoryItemExperiment> stateHistoryItems;
+        private IRalsatraObservableList<StateHistoryItemExperiment> stateHistoryItems;
 
         #endregion Property Implementation
 
@@ -47,10 +47,10 @@ namespace Ident.ObjectModel.Experiments
         {
             // The list starts empty, so queries over targets return empty results rather than
             // failing on a null list.
-            this.targets = new QiagenObservableList<Target>(new List<Target>());
+            this.targets = new RalsatraObservableList<Target>(new List<Target>());
             // Starts empty for the same reason; the setter is protected, so outside code fills
             // this list instead of replacing it.
-            this.stateHistoryItems = new QiagenObservableList<StateHistoryItemExperiment>();
+            this.stateHistoryItems = new RalsatraObservableList<StateHistoryItemExperiment>();
         }
 
         #endregion Constructors
@@ -144,7 +144,7 @@ namespace Ident.ObjectModel.Experiments
         /// <summary>
         /// Gets or sets a list of targets in the sample.
         /// </summary>
-        public virtual IQiagenObservableList<Target> Targets
+        public virtual IRalsatraObservableList<Target> Targets
         {
             get
             {
@@ -387,7 +387,7 @@ namespace Ident.ObjectModel.Experiments
         /// <summary>
         /// Gets and sets a property for state history
         /// </summary>
-        public virtual IQiagenObservableList<StateHistoryItemExperiment> StateHistoryItems
+        public virtual IRalsatraObservableList<StateHistoryItemExperiment> StateHistoryItems
         {
             get
             {

@@ -3,8 +3,8 @@ namespace Ident.ObjectModel.Experiments
     using System;
     using Ident.ObjectModel.Experiments.AnalysisResult;
     using Ident.ObjectModel.Profiles.Assay;
-    using Qiagen.ApplicationFramework.Foundation.Model;
-    using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
+    using Ralsatra.ApplicationFramework.Foundation.Model;
+    using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
 
     /// <summary>
     /// This class contains all methods and properties necessary to be able to store the necessary information about target.
@@ -16,7 +16,7 @@ namespace Ident.ObjectModel.Experiments
 
         private string targetProfileName;
         private TargetAnalysisResultBase analysisResult;
-        private IQiagenObservableList<int> tubePositions;
+        private IRalsatraObservableList<int> tubePositions;
         private double concentration;
 
         #endregion Property implementation
@@ -27,7 +27,7 @@ namespace Ident.ObjectModel.Experiments
         {
             // Starts empty so Sample can enumerate the positions of a new target without a null
             // check.
-            this.tubePositions = new QiagenObservableList<int>();
+            this.tubePositions = new RalsatraObservableList<int>();
         }
 
         #endregion Constructors
@@ -77,7 +77,7 @@ namespace Ident.ObjectModel.Experiments
         /// <summary>
         /// Gets or sets the tube positions for this target.
         /// </summary>
-        public virtual IQiagenObservableList<int> TubePositions
+        public virtual IRalsatraObservableList<int> TubePositions
         {
             get
             {

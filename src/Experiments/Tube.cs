@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Qiagen.ApplicationFramework.Foundation.Model;
-using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
+using Ralsatra.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
 using Ident.ObjectModel.Profiles.Assay.Run;
 using Ident.ObjectModel.Experiments;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
@@ -19,7 +19,7 @@ namespace Ident.ObjectModel.Experiments
     public class Tube : ObjectModelBase
     {
         private Int32 position;
-        private IQiagenObservableList<Acquisition> acquisitions;
+        private IRalsatraObservableList<Acquisition> acquisitions;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="Tube"/> class.
@@ -28,7 +28,7 @@ namespace Ident.ObjectModel.Experiments
         {
             // Starts with an empty list, so GetAcquisitionBySetupKey can be called before any
             // acquisitions are added.
-            this.acquisitions = new QiagenObservableList<Acquisition>(new List<Acquisition>());
+            this.acquisitions = new RalsatraObservableList<Acquisition>(new List<Acquisition>());
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Ident.ObjectModel.Experiments
         /// <summary>
         /// Gets or sets collection of acquisition.
         /// </summary>
-        public virtual IQiagenObservableList<Acquisition> Acquisitions
+        public virtual IRalsatraObservableList<Acquisition> Acquisitions
         {
             get { return this.acquisitions; }
             // Raises PropertyChanged unconditionally; only subclasses can swap the list.

@@ -1,5 +1,5 @@
 using System;
-using Qiagen.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Foundation.Model;
 
 namespace Ident.ObjectModel.License
 {

@@ -12,7 +12,7 @@ using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Ralsatra.ApplicationFramework.Internationalization;
-using Ident.ObjectModel.Resources.ErrorMessages;
+using static Ident.ObjectModel.Resources.ErrorMessages;
 
 namespace Ident.ObjectModel.Worklists
 {

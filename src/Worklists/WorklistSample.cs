@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Xml.Serialization;
 using Ident.ObjectModel.DataTypes;
-using Ident.ObjectModel.Resources.ErrorMessages;
+using static Ident.ObjectModel.Resources.ErrorMessages;
 using Ident.ObjectModel.Worklists.WorklistImportExport.QIAsymphony.FourthLevel;
 using Ralsatra.ApplicationFramework.Foundation.Model;
 using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;

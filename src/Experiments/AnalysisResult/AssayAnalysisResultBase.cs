@@ -1,7 +1,7 @@
 namespace Ident.ObjectModel.Experiments.AnalysisResult
 {
     using System;
-    using Qiagen.ApplicationFramework.Foundation.Model;
+    using Ralsatra.ApplicationFramework.Foundation.Model;
     using Ident.ObjectModel.DataTypes;
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace Ident.ObjectModel.Experiments.Order
 {
     using System;
-    using Qiagen.ApplicationFramework.Foundation.Model;
+    using Ralsatra.ApplicationFramework.Foundation.Model;
 
     /// <summary>
     /// Contains all methods and properties necessary to be able to store the necessary information about pre-calculated kits.

@@ -1,8 +1,8 @@
 namespace Ident.ObjectModel.Experiments.ReusableData
 {
     using System;
-    using Qiagen.ApplicationFramework.Foundation.Model;
-    using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
+    using Ralsatra.ApplicationFramework.Foundation.Model;
+    using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
     using Ident.ObjectModel.DataTypes;
 
     /// <summary>

@@ -1,9 +1,9 @@
 namespace Ident.ObjectModel.Experiments.RunResult
 {
     using System;
-    using Qiagen.ApplicationFramework.Foundation.Model;
+    using Ralsatra.ApplicationFramework.Foundation.Model;
     using Ident.ObjectModel.DataTypes;
-    using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
+    using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
 
 	/// <summary>
 	/// This class contains all methods and properties necessary to be able to store the characteristics of a run test, which 
@@ -33,7 +33,7 @@ namespace Ident.ObjectModel.Experiments.RunResult
         /// <summary>
         /// Gets or sets a list of acquisition gains for channel1..6 (SMAS 1229/7012/7014/8019/8789).
         /// </summary>
-        public virtual IQiagenObservableList<ResultChannelGain> ResultChannelGains
+        public virtual IRalsatraObservableList<ResultChannelGain> ResultChannelGains
         {
             get
             {
@@ -81,7 +81,7 @@ namespace Ident.ObjectModel.Experiments.RunResult
         /// <value>
         /// The melt temperature curves.
         /// </value>
-        public virtual IQiagenObservableList<Curve> MeltTemperatures
+        public virtual IRalsatraObservableList<Curve> MeltTemperatures
         {
             // Read-only with no setter; the list is created with the field and changed only
             // through its items.
@@ -222,7 +222,7 @@ namespace Ident.ObjectModel.Experiments.RunResult
         /// <summary>
         /// Gets or sets the heating cooling the configuration flags.
         /// </summary>
-        public virtual IQiagenObservableList<string> HeatingCooling
+        public virtual IRalsatraObservableList<string> HeatingCooling
         {
             get
             {
@@ -324,7 +324,7 @@ namespace Ident.ObjectModel.Experiments.RunResult
         /// <summary>
         /// Gets or sets the calibrated temperatures.
         /// </summary>
-        public virtual IQiagenObservableList<double> CalibratedTemperatures
+        public virtual IRalsatraObservableList<double> CalibratedTemperatures
         {
             get
             {
@@ -415,9 +415,9 @@ namespace Ident.ObjectModel.Experiments.RunResult
         /// The collections are created when the field is declared, so every constructor path,
         /// including derived ones, starts with empty lists instead of null.
         /// </summary>
-        private IQiagenObservableList<Curve> meltTemperatures = new QiagenObservableList<Curve>();
-        private IQiagenObservableList<ResultChannelGain> calculatedAcquisitionGains = new QiagenObservableList<ResultChannelGain>(); //Aperta 399
-        private IQiagenObservableList<string> heatingCooling = new QiagenObservableList<string>();
+        private IRalsatraObservableList<Curve> meltTemperatures = new RalsatraObservableList<Curve>();
+        private IRalsatraObservableList<ResultChannelGain> calculatedAcquisitionGains = new RalsatraObservableList<ResultChannelGain>(); //Aperta 399
+        private IRalsatraObservableList<string> heatingCooling = new RalsatraObservableList<string>();
 
 
         private int rotorCalibratingValueGlobal;
@@ -426,7 +426,7 @@ namespace Ident.ObjectModel.Experiments.RunResult
         private String programVersion;
         private String machineVersion;
 
-        private IQiagenObservableList<double> calibratedTemperatures = new QiagenObservableList<double>();
+        private IRalsatraObservableList<double> calibratedTemperatures = new RalsatraObservableList<double>();
 
         private int distributionChannel;
 

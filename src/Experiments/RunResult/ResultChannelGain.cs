@@ -1,7 +1,7 @@
 namespace Ident.ObjectModel.Experiments.RunResult
 {
     using System;
-    using Qiagen.ApplicationFramework.Foundation.Model;
+    using Ralsatra.ApplicationFramework.Foundation.Model;
 
     /// <summary>
     /// This class contains all methods and properties necessary to be able to store the calculated acquisition gain of a channel

@@ -8,9 +8,9 @@ using Ident.ObjectModel.Profiles.Assay.Run;
 using Ident.ObjectModel.Resources;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Qiagen.ApplicationFramework.Foundation.Security;
-using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
-using Qiagen.ApplicationFramework.Internationalization;
+using Ralsatra.ApplicationFramework.Foundation.Security;
+using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
+using Ralsatra.ApplicationFramework.Internationalization;
 
 namespace Ident.ObjectModel.Profiles.Assay
 {
@@ -25,18 +25,18 @@ namespace Ident.ObjectModel.Profiles.Assay
     {
         private ApplicationMode applicationMode;
         private PluginKey pluginKey;
-        private IQiagenObservableList<SampleProfile> sampleProfiles;
+        private IRalsatraObservableList<SampleProfile> sampleProfiles;
         private AssayPluginDatabase assayPluginData;
         private AssayCompatibilityType assayCompatibilityType;
         private WorkflowType workflowType;
         private string cyclingGroup;
         private RunProfile runProfile;
         private string shortName;
-        private IQiagenObservableList<AssayParameterSetName> assayParameterSetNames = new QiagenObservableList<AssayParameterSetName>();
-        private IQiagenObservableList<int> allowedOpticalConfigurationIds;
-        private IQiagenObservableList<TargetProfile> targetProfiles;
-        private IQiagenObservableList<string> rotorTypeNames;
-        private IQiagenObservableList<double> reactionVolumes;
+        private IRalsatraObservableList<AssayParameterSetName> assayParameterSetNames = new RalsatraObservableList<AssayParameterSetName>();
+        private IRalsatraObservableList<int> allowedOpticalConfigurationIds;
+        private IRalsatraObservableList<TargetProfile> targetProfiles;
+        private IRalsatraObservableList<string> rotorTypeNames;
+        private IRalsatraObservableList<double> reactionVolumes;
         private bool restrictOpticalConfiguration;
 
         //QIAsymphony specific elements to determine whether the assay is a GenSample assay or a GenExtraction assay depending on the result of the verification tasks defined in activity diagram
@@ -48,40 +48,40 @@ namespace Ident.ObjectModel.Profiles.Assay
 
         private ActivationState activationState;
 
-        private IQiagenObservableList<AssayKitMaterialNumber> allowedKitMaterialNumbers = new QiagenObservableList<AssayKitMaterialNumber>();
+        private IRalsatraObservableList<AssayKitMaterialNumber> allowedKitMaterialNumbers = new RalsatraObservableList<AssayKitMaterialNumber>();
 
         private CyclerType allowedCyclerType;
 
-        private IQiagenObservableList<int> allowedDistributionChannels;
+        private IRalsatraObservableList<int> allowedDistributionChannels;
         private bool restrictDistributionChannel;
 
         // New property for the QIAsymphony DSP
         private bool verifyQIAsymphonySpasUsedUpfront = false;
         private bool verifySampleSplitOverTubes = false;
         private bool verifyKitIdentificationEntered = false;
-        private QiagenVersion originalPluginVersion;
+        private RalsatraVersion originalPluginVersion;
 
         /// <summary>
         /// Default constructor
         /// </summary>
         public AssayProfile()
         {
-            sampleProfiles = new QiagenObservableList<SampleProfile>();
-            targetProfiles = new QiagenObservableList<TargetProfile>();
+            sampleProfiles = new RalsatraObservableList<SampleProfile>();
+            targetProfiles = new RalsatraObservableList<TargetProfile>();
             // These lists start out empty, so the rotor and reaction-volume validations fail for a
             // profile built with this constructor until entries are added.
-            allowedOpticalConfigurationIds = new QiagenObservableList<int>(new System.Collections.Generic.List<int>());
-            rotorTypeNames = new QiagenObservableList<string>(new System.Collections.Generic.List<string>());
-            reactionVolumes = new QiagenObservableList<double>(new System.Collections.Generic.List<double>());
+            allowedOpticalConfigurationIds = new RalsatraObservableList<int>(new System.Collections.Generic.List<int>());
+            rotorTypeNames = new RalsatraObservableList<string>(new System.Collections.Generic.List<string>());
+            reactionVolumes = new RalsatraObservableList<double>(new System.Collections.Generic.List<double>());
             // By default both cycler types are allowed, because CyclerType is combined as flags
             // here.
             allowedCyclerType = CyclerType.MDx | CyclerType.RUO;
-            allowedDistributionChannels = new QiagenObservableList<int>(new System.Collections.Generic.List<int>());
+            allowedDistributionChannels = new RalsatraObservableList<int>(new System.Collections.Generic.List<int>());
         }
         /// <summary>
         /// Creates an assay profile with the given identification data.
         /// </summary>
-        public AssayProfile(string name, QiagenVersion version, PluginKey pluginKey, ActivationState activationState, string shortName, ApplicationMode applicationMode)
+        public AssayProfile(string name, RalsatraVersion version, PluginKey pluginKey, ActivationState activationState, string shortName, ApplicationMode applicationMode)
             : base(name, version)
         {
             this.pluginKey = pluginKey;
@@ -91,7 +91,7 @@ namespace Ident.ObjectModel.Profiles.Assay
             this.shortName = shortName;
             this.applicationMode = applicationMode;
 
-            sampleProfiles = new QiagenObservableList<SampleProfile>();
+            sampleProfiles = new RalsatraObservableList<SampleProfile>();
         }
 
         #region Persisted Properties
@@ -99,7 +99,7 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// <summary>
         /// Property to get/set the allowed kit material numbers.
         /// </summary>
-        public virtual IQiagenObservableList<AssayKitMaterialNumber> AllowedKitMaterialNumbers
+        public virtual IRalsatraObservableList<AssayKitMaterialNumber> AllowedKitMaterialNumbers
         {
             get { return allowedKitMaterialNumbers; }
             protected set { allowedKitMaterialNumbers = value; }
@@ -108,7 +108,7 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// <summary>
         /// Property to get/set the assay parameter set names
         /// </summary>
-        public virtual IQiagenObservableList<AssayParameterSetName> AssayParameterSetNames
+        public virtual IRalsatraObservableList<AssayParameterSetName> AssayParameterSetNames
         {
             get { return assayParameterSetNames; }
             protected set { assayParameterSetNames = value; }
@@ -149,7 +149,7 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// <summary>
         /// Original plugin version
         /// </summary>
-        public virtual QiagenVersion OriginalPluginVersion
+        public virtual RalsatraVersion OriginalPluginVersion
         {
             get { return originalPluginVersion; }
             set
@@ -165,7 +165,7 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// <summary>
         /// Property to get/set the sample profiles
         /// </summary>
-        public virtual IQiagenObservableList<SampleProfile> SampleProfiles
+        public virtual IRalsatraObservableList<SampleProfile> SampleProfiles
         {
             get { return sampleProfiles; }
             protected set
@@ -184,7 +184,7 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// <summary>
         /// Property to get/set the assay targets in profiles
         /// </summary>
-        public virtual IQiagenObservableList<TargetProfile> TargetProfiles
+        public virtual IRalsatraObservableList<TargetProfile> TargetProfiles
         {
             get { return targetProfiles; }
             protected set
@@ -375,7 +375,7 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// <summary>
         /// Optical configuration to be allowed to run an assay
         /// </summary>
-        public virtual IQiagenObservableList<int> AllowedOpticalConfigurationIds
+        public virtual IRalsatraObservableList<int> AllowedOpticalConfigurationIds
         {
             get { return this.allowedOpticalConfigurationIds; }
             set 
@@ -393,7 +393,7 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// <summary>
         /// Property to get/set the list of rotor object names
         /// </summary>
-        public virtual IQiagenObservableList<string> RotorTypeNames
+        public virtual IRalsatraObservableList<string> RotorTypeNames
         {
             get { return this.rotorTypeNames; }
             set
@@ -409,7 +409,7 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// <summary>
         /// Property to get/set the reaction volume
         /// </summary>
-        public virtual IQiagenObservableList<double> ReactionVolumes
+        public virtual IRalsatraObservableList<double> ReactionVolumes
         {
             get { return this.reactionVolumes; }
             set
@@ -524,7 +524,7 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// <summary>
         /// Property to get/set the list of distribution channels
         /// </summary>
-        public virtual IQiagenObservableList<int> AllowedDistributionChannels
+        public virtual IRalsatraObservableList<int> AllowedDistributionChannels
         {
             get { return allowedDistributionChannels; }
             set
@@ -664,7 +664,7 @@ namespace Ident.ObjectModel.Profiles.Assay
             int distinctCount = this.sampleProfiles.Select<SampleProfile, string>(sp => sp.Name).ToList<string>().Distinct<string>().Count<string>();
             if (SampleProfiles.Count != distinctCount)
             {
-                QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_SampleProfileNamesNotUnique, this.Name);
+                RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_SampleProfileNamesNotUnique, this.Name);
                 // The result is reported under the key "Tubes", not "SampleProfiles", so anything
                 // that maps validation keys to UI fields sees it there.
                 results.AddResult(new ValidationResult(qm, this, "Tubes", string.Empty, null));
@@ -684,7 +684,7 @@ namespace Ident.ObjectModel.Profiles.Assay
             int distinctCount = this.TargetProfiles.Select<TargetProfile, string>(tp => tp.Name).ToList<string>().Distinct<string>().Count<string>();
             if (TargetProfiles.Count != distinctCount)
             {
-                QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_TargetProfileNamesNotUnique, this.Name);
+                RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_TargetProfileNamesNotUnique, this.Name);
                 // This result is also reported under "Tubes", the same key the sample profile
                 // check uses.
                 results.AddResult(new ValidationResult(qm, this, "Tubes", string.Empty, null));
@@ -701,7 +701,7 @@ namespace Ident.ObjectModel.Profiles.Assay
             // Validation fails on an empty rotor list; the names themselves are not checked.
             if (this.RotorTypeNames.Count < 1)
             {
-                QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_AtLeastOneRotorTypeNameExist);
+                RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_AtLeastOneRotorTypeNameExist);
                 results.AddResult(new ValidationResult(qm, this, "RotorTypeNames", string.Empty, null));
             }
         }
@@ -717,7 +717,7 @@ namespace Ident.ObjectModel.Profiles.Assay
             // list. The two checks together mean at least one value, each between 1 and 100.
             if (this.ReactionVolumes.Count < 1)
             {
-                QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_AtLeastOneEntryExistInReactionVolume);
+                RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_AtLeastOneEntryExistInReactionVolume);
                 results.AddResult(new ValidationResult(qm, this, "ReactionVolumes", string.Empty, null));
             }
         }
@@ -736,7 +736,7 @@ namespace Ident.ObjectModel.Profiles.Assay
                 // Both bounds are inclusive: 1 and 100 pass, while 0.99 and 100.01 fail.
                 if (reactionVol < 1d || reactionVol > 100d)
                 {
-                    QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_ReactionVolumeRange);
+                    RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_ReactionVolumeRange);
                     results.AddResult(new ValidationResult(qm, this, "ReactionVolumes", string.Empty, null));
                 }
             }
@@ -755,7 +755,7 @@ namespace Ident.ObjectModel.Profiles.Assay
             {
                 if (this.AllowedOpticalConfigurationIds.Count < 1)
                 {
-                    QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_AllowedOpticalConfigurationIds);
+                    RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_AllowedOpticalConfigurationIds);
                     results.AddResult(new ValidationResult(qm, this, "RestrictOpticalConfiguration", string.Empty, null));
                 }
             }
@@ -766,7 +766,7 @@ namespace Ident.ObjectModel.Profiles.Assay
                 // "RestrictOpticalConfiguration".
                 if (this.AllowedOpticalConfigurationIds.Count > 1)
                 {
-                    QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_AllowedOpticalConfigurationEmptyList);
+                    RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_AllowedOpticalConfigurationEmptyList);
                     results.AddResult(new ValidationResult(qm, this, "RestrictOpticalConfiguration", string.Empty, null));
                 }
             }
@@ -787,13 +787,13 @@ namespace Ident.ObjectModel.Profiles.Assay
                 // compatibility types.
                 if (this.cyclingGroup == null)
                 {
-                    QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_CyclingGroupEmpty);
+                    RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_CyclingGroupEmpty);
                     results.AddResult(new ValidationResult(qm, this, "CyclingGroup", string.Empty, null));
                 }
             }
             else if (this.cyclingGroup != null)
             {
-                QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_CyclingGroupUnnecessary);
+                RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_CyclingGroupUnnecessary);
                 results.AddResult(new ValidationResult(qm, this, "CyclingGroup", string.Empty, null));
             }
         }
@@ -813,7 +813,7 @@ namespace Ident.ObjectModel.Profiles.Assay
                 // Exactly 40 characters is allowed; 41 fails.
                 if (this.cyclingGroup.Length > 40)
                 {
-                    QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_CyclingGroupLength);
+                    RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_CyclingGroupLength);
                     results.AddResult(new ValidationResult(qm, this, "CyclingGroup", string.Empty, null));
                 }
             }
@@ -833,7 +833,7 @@ namespace Ident.ObjectModel.Profiles.Assay
             {
                 if (this.SampleInputVolume == null)
                 {
-                    QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_SampleInputVolumeNotSet);
+                    RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_SampleInputVolumeNotSet);
                     results.AddResult(new ValidationResult(qm, this, "SampleInputVolume", string.Empty, null));
                 }
 
@@ -841,7 +841,7 @@ namespace Ident.ObjectModel.Profiles.Assay
                 // are null two results are added.
                 if (this.EluateVolume == null)
                 {
-                    QiagenMessage qm = new QiagenMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_EluateVolumeMustNotSet);
+                    RalsatraMessage qm = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_AssayProfile_EluateVolumeMustNotSet);
                     results.AddResult(new ValidationResult(qm, this, "EluateVolume", string.Empty, null));
                 }
             }

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Qiagen.ApplicationFramework.Foundation.Model;
-using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
-using Qiagen.ApplicationFramework.Internationalization;
+using Ralsatra.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
+using Ralsatra.ApplicationFramework.Internationalization;
 using Ident.ObjectModel.Resources;
 
 namespace Ident.ObjectModel.Profiles.Assay.Run
@@ -28,7 +28,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         {
             // Created here so AcquisitionSetupKeys is never null for a new step; RunProfile
             // enumerates it without a null check.
-            this.acquisitionSetupKeys = new QiagenObservableList<AcquisitionSetupKey>();
+            this.acquisitionSetupKeys = new RalsatraObservableList<AcquisitionSetupKey>();
         }
 
         #endregion
@@ -168,7 +168,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         /// <summary>
         /// Gets the setup keys assiciated with this cycling step.
         /// </summary>
-        public IQiagenObservableList<AcquisitionSetupKey> AcquisitionSetupKeys
+        public IRalsatraObservableList<AcquisitionSetupKey> AcquisitionSetupKeys
         {
             get
             {
@@ -224,7 +224,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         /// <summary>
         /// List to be filled with the aquisition setup keys.
         /// </summary>
-        private IQiagenObservableList<AcquisitionSetupKey> acquisitionSetupKeys;
+        private IRalsatraObservableList<AcquisitionSetupKey> acquisitionSetupKeys;
 
         #endregion
 
@@ -240,7 +240,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
             // range passes; with TouchdownCycles 5 and 0.05 degrees it fails.
             if (this.TouchdownCycles > 0 && this.TouchdownDegrees < 0.1)
             {
-                QiagenMessageBase errorMessage = new QiagenMessage(ErrorMessages.MessageKeys.CyclingRunProfileStep_TouchdownTemperatureOutOfRange);
+                RalsatraMessageBase errorMessage = new RalsatraMessage(ErrorMessages.MessageKeys.CyclingRunProfileStep_TouchdownTemperatureOutOfRange);
                 // The result is reported against the whole step, with empty key and tag, and not
                 // against one property.
                 validationResults.AddResult(new ValidationResult(errorMessage, this, string.Empty, string.Empty, null));

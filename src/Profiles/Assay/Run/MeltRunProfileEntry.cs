@@ -2,10 +2,10 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Qiagen.ApplicationFramework.Foundation.Model;
-using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
+using Ralsatra.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
 using Ident.ObjectModel.DataTypes;
-using Qiagen.ApplicationFramework.Internationalization;
+using Ralsatra.ApplicationFramework.Internationalization;
 using Ident.ObjectModel.Resources;
 
 namespace Ident.ObjectModel.Profiles.Assay.Run
@@ -23,7 +23,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         {
             // Created here so AcquisitionSetupKeys is never null for a new entry; RunProfile
             // enumerates it without a null check.
-            this.aquisitionSetupKeys = new QiagenObservableList<AcquisitionSetupKey>();
+            this.aquisitionSetupKeys = new RalsatraObservableList<AcquisitionSetupKey>();
         }
 
         //-------------------------------------------------------------------------
@@ -187,7 +187,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
             }
         }
 
-        public virtual IQiagenObservableList<AcquisitionSetupKey> AcquisitionSetupKeys
+        public virtual IRalsatraObservableList<AcquisitionSetupKey> AcquisitionSetupKeys
         {
             get
             {
@@ -213,7 +213,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         private bool keepLedOn;
         private bool verifyGainOptimization;
         private double autoGainUpperLimit;
-        private IQiagenObservableList<AcquisitionSetupKey> aquisitionSetupKeys;
+        private IRalsatraObservableList<AcquisitionSetupKey> aquisitionSetupKeys;
 
         #endregion private variables
 

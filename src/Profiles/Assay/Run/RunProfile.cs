@@ -5,10 +5,10 @@ using System.Globalization;
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Qiagen.ApplicationFramework.Foundation.Model;
-using Qiagen.ApplicationFramework.Foundation.Utility.Collections;
+using Ralsatra.ApplicationFramework.Foundation.Model;
+using Ralsatra.ApplicationFramework.Foundation.Utility.Collections;
 using Ident.ObjectModel.DataTypes;
-using Qiagen.ApplicationFramework.Internationalization;
+using Ralsatra.ApplicationFramework.Internationalization;
 using Ident.ObjectModel.Resources;
 
 namespace Ident.ObjectModel.Profiles.Assay.Run
@@ -25,15 +25,15 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         {
             // Both lists start empty and not null; the key enumerators below depend on
             // RunProfileEntries being non-null.
-            this.runProfileEntries = new QiagenObservableList<RunProfileEntry>();
-            this.channelSetups = new QiagenObservableList<ChannelSetup>();
+            this.runProfileEntries = new RalsatraObservableList<RunProfileEntry>();
+            this.channelSetups = new RalsatraObservableList<ChannelSetup>();
         }
 
         #region private variables
 
-        private IQiagenObservableList<RunProfileEntry> runProfileEntries;
+        private IRalsatraObservableList<RunProfileEntry> runProfileEntries;
 
-        private IQiagenObservableList<ChannelSetup> channelSetups;
+        private IRalsatraObservableList<ChannelSetup> channelSetups;
 
         private int autoGainTemperature;
         private bool autoGainBefore;
@@ -42,7 +42,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
 
         #endregion private variables
 
-        public virtual IQiagenObservableList<RunProfileEntry> RunProfileEntries
+        public virtual IRalsatraObservableList<RunProfileEntry> RunProfileEntries
         {
             get
             {
@@ -56,7 +56,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
             }
         }
 
-        public virtual IQiagenObservableList<ChannelSetup> ChannelSetups
+        public virtual IRalsatraObservableList<ChannelSetup> ChannelSetups
         {
             get
             {
@@ -331,7 +331,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         /// </summary>
         /// <param name="key"> Dynamic created key</param>
         /// <returns>message to be returned</returns>
-        public static QiagenMessageBase LocalizedString(AcquisitionSetupKey key)
+        public static RalsatraMessageBase LocalizedString(AcquisitionSetupKey key)
         {
             // Builds the wrapper message from the channel name, the type/index part and the step
             // part. Parts whose flags are off become empty messages, so the flags set by
@@ -339,15 +339,15 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
             MessageKey shortAcquisitionNameStepKey = Messages.MessageKeys.AcquisitionShortName_Step;
 
             // cycling step number
-            QiagenMessageBase stepNumberInfo = new EmptyQiagenMessage();
+            RalsatraMessageBase stepNumberInfo = new EmptyRalsatraMessage();
 
             if (key.CyclingStepNumberNeeded)
             {
-                stepNumberInfo = new QiagenMessage(shortAcquisitionNameStepKey, key.CyclingStepNumber);
+                stepNumberInfo = new RalsatraMessage(shortAcquisitionNameStepKey, key.CyclingStepNumber);
             }
 
             // assay step type name + run profile entry index
-            QiagenMessageBase stepTypeNameAndRunProfileEntryIndexInfo = new EmptyQiagenMessage();
+            RalsatraMessageBase stepTypeNameAndRunProfileEntryIndexInfo = new EmptyRalsatraMessage();
 
             if (key.RunProfileEntryTypeNeeded)
             {
@@ -356,27 +356,27 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
                 {
                     if (!key.RunProfileEntryIndexNeeded)
                     {
-                        stepTypeNameAndRunProfileEntryIndexInfo = new QiagenMessage(Messages.MessageKeys.AcquisitionShortName_Cycling);
+                        stepTypeNameAndRunProfileEntryIndexInfo = new RalsatraMessage(Messages.MessageKeys.AcquisitionShortName_Cycling);
                     }
                     else
                     {
-                        stepTypeNameAndRunProfileEntryIndexInfo = new QiagenMessage(Messages.MessageKeys.AcquisitionShortName_Cycling_With_Index, key.RunProfileEntryIndex);
+                        stepTypeNameAndRunProfileEntryIndexInfo = new RalsatraMessage(Messages.MessageKeys.AcquisitionShortName_Cycling_With_Index, key.RunProfileEntryIndex);
                     }
                 }
                 else
                 {
                     if (!key.RunProfileEntryIndexNeeded)
                     {
-                        stepTypeNameAndRunProfileEntryIndexInfo = new QiagenMessage(Messages.MessageKeys.AcquisitionShortName_Melt);
+                        stepTypeNameAndRunProfileEntryIndexInfo = new RalsatraMessage(Messages.MessageKeys.AcquisitionShortName_Melt);
                     }
                     else
                     {
-                        stepTypeNameAndRunProfileEntryIndexInfo = new QiagenMessage(Messages.MessageKeys.AcquisitionShortName_Melt_With_Index, key.RunProfileEntryIndex);
+                        stepTypeNameAndRunProfileEntryIndexInfo = new RalsatraMessage(Messages.MessageKeys.AcquisitionShortName_Melt_With_Index, key.RunProfileEntryIndex);
                     }
                 }
             }
 
-            return new QiagenMessage(Messages.MessageKeys.AcquisitionShortName_Wrapper, key.ChannelSetupName, stepTypeNameAndRunProfileEntryIndexInfo, stepNumberInfo);
+            return new RalsatraMessage(Messages.MessageKeys.AcquisitionShortName_Wrapper, key.ChannelSetupName, stepTypeNameAndRunProfileEntryIndexInfo, stepNumberInfo);
         }
 
         /// <summary>
@@ -425,7 +425,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
             // An empty profile fails validation; it is reported against RunProfileEntries.
             if (this.RunProfileEntries.Count < 1)
             {
-                QiagenMessage errorMessage = new QiagenMessage(ErrorMessages.MessageKeys.Validation_RunProfile_AtLeastOneRunProfileEntry);
+                RalsatraMessage errorMessage = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_RunProfile_AtLeastOneRunProfileEntry);
                 results.AddResult(new ValidationResult(errorMessage, this, "RunProfileEntries", string.Empty, null));
             }
         }
