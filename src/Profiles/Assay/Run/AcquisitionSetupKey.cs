@@ -227,13 +227,12 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         }
 
         /// <summary>
-        /// A null ChannelSetupName throws here. The name is hashed as written while equality
-        /// ignores case, so "Green" and "GREEN" can be equal yet hash differently, which breaks
-        /// lookups in hashed collections.
+        /// A null ChannelSetupName throws here. The name is hashed in upper case, as equality
+        /// compares it, so "Green" and "GREEN" hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return CyclingStepNumber.GetHashCode() ^ ChannelSetupName.GetHashCode() ^ RunProfileEntryType.GetHashCode() ^ RunProfileEntryIndex.GetHashCode();
+            return CyclingStepNumber.GetHashCode() ^ ChannelSetupName.ToUpperInvariant().GetHashCode() ^ RunProfileEntryType.GetHashCode() ^ RunProfileEntryIndex.GetHashCode();
         }
         #endregion
 
