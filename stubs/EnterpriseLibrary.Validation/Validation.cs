@@ -3,7 +3,6 @@
 // self-validation methods. It does not walk into child objects.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
@@ -23,10 +22,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation
 
             foreach (PropertyInfo property in type.GetProperties(BindingFlags.Instance | BindingFlags.Public))
             {
-                // Distinct: Mono lists an attribute of a property declared in a base class once
-                // for each class it walks.
-                var validators = Attribute.GetCustomAttributes(property, typeof(ValueValidatorAttribute), true).Cast<ValueValidatorAttribute>().Distinct().ToList();
-                if (validators.Count == 0 || property.GetIndexParameters().Length > 0)
+                // Not Attribute.GetCustomAttributes: under Mono it lists an attribute of a property
+                // declared in a base class once for each class it walks.
+                var validators = (ValueValidatorAttribute[])property.GetCustomAttributes(typeof(ValueValidatorAttribute), true);
+                if (validators.Length == 0 || property.GetIndexParameters().Length > 0)
                     continue;
 
                 object value = property.GetValue(target, null);

@@ -67,37 +67,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
             var resourceManager = (ResourceManager)this.MessageTemplateResourceType.GetProperty("ResourceManager").GetValue(null, null);
             return resourceManager.GetString(this.MessageTemplateResourceName, CultureInfo.CurrentUICulture);
         }
-
-        internal static bool IsInRange(IComparable value, object lower, RangeBoundaryType lowerType, object upper, RangeBoundaryType upperType)
-        {
-            int toLower = value.CompareTo(lower);
-            int toUpper = value.CompareTo(upper);
-            return (lowerType == RangeBoundaryType.Ignore || toLower > 0 || (toLower == 0 && lowerType == RangeBoundaryType.Inclusive))
-                && (upperType == RangeBoundaryType.Ignore || toUpper < 0 || (toUpper == 0 && upperType == RangeBoundaryType.Inclusive));
-        }
-
-        internal static string DescribeRange(object lower, RangeBoundaryType lowerType, object upper, RangeBoundaryType upperType)
-        {
-            string text = string.Empty;
-            if (lowerType != RangeBoundaryType.Ignore)
-                text += (lowerType == RangeBoundaryType.Inclusive ? " at least " : " greater than ") + lower;
-            if (upperType != RangeBoundaryType.Ignore)
-                text += (text.Length > 0 ? " and" : string.Empty) + (upperType == RangeBoundaryType.Inclusive ? " at most " : " less than ") + upper;
-            return text;
-        }
     }
 
     /// <summary>
-    /// The value lies in a range of numbers.
+    /// A rule that a value, or a length, lies between two bounds.
     /// </summary>
-    public sealed class RangeValidatorAttribute : ValueValidatorAttribute
+    public abstract class BoundedValidatorAttribute : ValueValidatorAttribute
     {
         private readonly IComparable lowerBound;
         private readonly RangeBoundaryType lowerBoundType;
         private readonly IComparable upperBound;
         private readonly RangeBoundaryType upperBoundType;
 
-        public RangeValidatorAttribute(int lowerBound, RangeBoundaryType lowerBoundType, int upperBound, RangeBoundaryType upperBoundType)
+        protected BoundedValidatorAttribute(IComparable lowerBound, RangeBoundaryType lowerBoundType, IComparable upperBound, RangeBoundaryType upperBoundType)
         {
             this.lowerBound = lowerBound;
             this.lowerBoundType = lowerBoundType;
@@ -105,61 +87,83 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
             this.upperBoundType = upperBoundType;
         }
 
-        public RangeValidatorAttribute(double lowerBound, RangeBoundaryType lowerBoundType, double upperBound, RangeBoundaryType upperBoundType)
+        protected Type BoundType
         {
-            this.lowerBound = lowerBound;
-            this.lowerBoundType = lowerBoundType;
-            this.upperBound = upperBound;
-            this.upperBoundType = upperBoundType;
+            get { return this.lowerBound.GetType(); }
+        }
+
+        /// <summary>
+        /// The bounds in words, such as " at least 1 and at most 8".
+        /// </summary>
+        protected string DescribeRange()
+        {
+            string text = string.Empty;
+            if (this.lowerBoundType != RangeBoundaryType.Ignore)
+                text += (this.lowerBoundType == RangeBoundaryType.Inclusive ? " at least " : " greater than ") + this.lowerBound;
+            if (this.upperBoundType != RangeBoundaryType.Ignore)
+                text += (text.Length > 0 ? " and" : string.Empty) + (this.upperBoundType == RangeBoundaryType.Inclusive ? " at most " : " less than ") + this.upperBound;
+            return text;
+        }
+
+        protected bool IsInRange(IComparable value)
+        {
+            int toLower = value.CompareTo(this.lowerBound);
+            int toUpper = value.CompareTo(this.upperBound);
+            return (this.lowerBoundType == RangeBoundaryType.Ignore || toLower > 0 || (toLower == 0 && this.lowerBoundType == RangeBoundaryType.Inclusive))
+                && (this.upperBoundType == RangeBoundaryType.Ignore || toUpper < 0 || (toUpper == 0 && this.upperBoundType == RangeBoundaryType.Inclusive));
+        }
+    }
+
+    /// <summary>
+    /// The value lies in a range of numbers.
+    /// </summary>
+    public sealed class RangeValidatorAttribute : BoundedValidatorAttribute
+    {
+        public RangeValidatorAttribute(int lowerBound, RangeBoundaryType lowerBoundType, int upperBound, RangeBoundaryType upperBoundType)
+            : base(lowerBound, lowerBoundType, upperBound, upperBoundType)
+        {
+        }
+
+        public RangeValidatorAttribute(double lowerBound, RangeBoundaryType lowerBoundType, double upperBound, RangeBoundaryType upperBoundType)
+            : base(lowerBound, lowerBoundType, upperBound, upperBoundType)
+        {
         }
 
         protected override string DefaultMessage
         {
-            get { return "The value must be" + DescribeRange(this.lowerBound, this.lowerBoundType, this.upperBound, this.upperBoundType) + "."; }
+            get { return "The value must be" + this.DescribeRange() + "."; }
         }
 
         protected internal override bool IsValid(object value)
         {
-            if (value == null)
-                return false;
-
-            var comparable = (IComparable)Convert.ChangeType(value, this.lowerBound.GetType(), CultureInfo.InvariantCulture);
-            return IsInRange(comparable, this.lowerBound, this.lowerBoundType, this.upperBound, this.upperBoundType);
+            return value != null && this.IsInRange((IComparable)Convert.ChangeType(value, this.BoundType, CultureInfo.InvariantCulture));
         }
     }
 
     /// <summary>
     /// The length of the string lies in a range.
     /// </summary>
-    public sealed class StringLengthValidatorAttribute : ValueValidatorAttribute
+    public sealed class StringLengthValidatorAttribute : BoundedValidatorAttribute
     {
-        private readonly int lowerBound;
-        private readonly RangeBoundaryType lowerBoundType;
-        private readonly int upperBound;
-        private readonly RangeBoundaryType upperBoundType;
-
         public StringLengthValidatorAttribute(int lowerBound, int upperBound)
             : this(lowerBound, RangeBoundaryType.Inclusive, upperBound, RangeBoundaryType.Inclusive)
         {
         }
 
         public StringLengthValidatorAttribute(int lowerBound, RangeBoundaryType lowerBoundType, int upperBound, RangeBoundaryType upperBoundType)
+            : base(lowerBound, lowerBoundType, upperBound, upperBoundType)
         {
-            this.lowerBound = lowerBound;
-            this.lowerBoundType = lowerBoundType;
-            this.upperBound = upperBound;
-            this.upperBoundType = upperBoundType;
         }
 
         protected override string DefaultMessage
         {
-            get { return "The length must be" + DescribeRange(this.lowerBound, this.lowerBoundType, this.upperBound, this.upperBoundType) + "."; }
+            get { return "The length must be" + this.DescribeRange() + "."; }
         }
 
         protected internal override bool IsValid(object value)
         {
             var text = value as string;
-            return text != null && IsInRange(text.Length, this.lowerBound, this.lowerBoundType, this.upperBound, this.upperBoundType);
+            return text != null && this.IsInRange(text.Length);
         }
     }
 
