@@ -31,6 +31,8 @@ namespace Ralsatra.ApplicationFramework.Foundation.Model
     /// </summary>
     internal sealed class ObjectGraphCopier
     {
+        private static readonly Dictionary<Type, FieldInfo[]> FieldsByType = new Dictionary<Type, FieldInfo[]>();
+
         private readonly Dictionary<object, object> copies = new Dictionary<object, object>(new ReferenceComparer());
         private readonly Action<object> onCopied;
 
@@ -63,23 +65,44 @@ namespace Ralsatra.ApplicationFramework.Foundation.Model
                 return arrayCopy;
             }
 
-            copy = type.IsValueType ? RuntimeHelpers.GetObjectValue(original) : FormatterServices.GetUninitializedObject(type);
+            // A new object has every field empty, so only the fields that are copied are set.
+            copy = FormatterServices.GetUninitializedObject(type);
             if (!type.IsValueType)
                 this.copies[original] = copy;
 
-            for (Type declaring = type; declaring != null; declaring = declaring.BaseType)
-            {
-                foreach (FieldInfo field in declaring.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    bool leftEmpty = field.IsNotSerialized || declaring.GetEvent(field.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) != null;
-                    object value = field.GetValue(original);
-                    field.SetValue(copy, leftEmpty ? (field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null) : this.Copy(value));
-                }
-            }
+            foreach (FieldInfo field in CopiedFields(type))
+                field.SetValue(copy, this.Copy(field.GetValue(original)));
 
             if (this.onCopied != null)
                 this.onCopied(copy);
             return copy;
+        }
+
+        /// <summary>
+        /// The fields of <paramref name="type"/> and its base types that a copy takes over: all but
+        /// those marked [NonSerialized] and those behind an event. Found once for each type.
+        /// </summary>
+        private static FieldInfo[] CopiedFields(Type type)
+        {
+            lock (FieldsByType)
+            {
+                FieldInfo[] fields;
+                if (!FieldsByType.TryGetValue(type, out fields))
+                {
+                    var found = new List<FieldInfo>();
+                    for (Type declaring = type; declaring != null; declaring = declaring.BaseType)
+                    {
+                        foreach (FieldInfo field in declaring.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        {
+                            if (!field.IsNotSerialized && declaring.GetEvent(field.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) == null)
+                                found.Add(field);
+                        }
+                    }
+                    fields = found.ToArray();
+                    FieldsByType[type] = fields;
+                }
+                return fields;
+            }
         }
 
         private void CopyArrayElements(Array original, Array copy, int[] indices, int dimension)
