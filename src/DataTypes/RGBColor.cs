@@ -167,9 +167,7 @@ namespace Ident.ObjectModel.DataTypes
         /// <returns>New WPF System.Windows.Media.SolidColorBrush</returns>
         public Brush ToBrush()
         {
-            // The brush is always opaque; the Alpha property is not used here. A colour with Alpha
-            // 0 still paints at full opacity.
-            SolidColorBrush brush = new SolidColorBrush(new Color { A = 255, R = Red, G = Green, B = Blue });
+            SolidColorBrush brush = new SolidColorBrush(new Color { A = Alpha, R = Red, G = Green, B = Blue });
             // Freezing makes the brush read-only and usable from threads other than the one that
             // created it. Later changes to this colour do not affect a brush that has already been
             // created.

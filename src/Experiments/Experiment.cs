@@ -663,13 +663,13 @@ namespace Ident.ObjectModel.Experiments
 
         public List<Tube> GetTubesByAssay(Assay assay)
         {
-            // Only the first tube position of each target is considered, so tubes reached only
-            // through a target's later positions are left out. First() throws if a target in the
-            // assay has no tube positions. The inner list is rebuilt for every tube.
+            // Every tube position of every target is considered; each tube is returned once, in
+            // tube order.
             return (from tube in Tubes
                     where (from sample in assay.Samples
                            from target in sample.Targets
-                           select target.TubePositions.First()).Distinct().ToList().Contains(tube.Position)
+                           from position in target.TubePositions
+                           select position).Contains(tube.Position)
                     select tube).ToList();
         }
         #endregion

@@ -42,7 +42,8 @@ namespace Ident.ObjectModel.Tests
         {
             var sampleA = new Sample { SampleId = "A" };
             sampleA.Targets.Add(NewTarget("HIV", 1, 2));
-            sampleA.Targets.Add(NewTarget("IC", 2));
+            sampleA.Targets.Add(NewTarget("IC", 1, 2));
+            sampleA.Targets.Add(NewTarget("Unplaced"));
             var sampleB = new Sample { SampleId = "B" };
             sampleB.Targets.Add(NewTarget("HIV", 3));
             var assay1 = new Assay { ProfileName = "1" };
