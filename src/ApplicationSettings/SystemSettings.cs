@@ -185,6 +185,9 @@ namespace Ident.ObjectModel.ApplicationSettings
 
             assocSettingsValidationResults = this.ReportSystemSettings.Validate();
             results.AddAllResults(assocSettingsValidationResults);
+
+            assocSettingsValidationResults = this.FinishRunSystemSettings.Validate();
+            results.AddAllResults(assocSettingsValidationResults);
         }
         #endregion
 

@@ -159,9 +159,9 @@ namespace Ident.ObjectModel.Plugin
         /// <returns></returns>
         public override bool Equals(object obj)
         {
-            // Equality here is decided purely by comparing hash codes, including hash codes of
-            // objects of other types.
-            return this.GetHashCode() == obj.GetHashCode();
+            // Null and objects of other types are never equal; keys compare name, version and mode.
+            var other = obj as PluginKey;
+            return other != null && this.Name == other.Name && this.Version == other.Version && this.ApplicationMode == other.ApplicationMode;
         }
 
         /// <summary>
@@ -172,20 +172,19 @@ namespace Ident.ObjectModel.Plugin
         /// <returns>Returns a true if both IDs are the same otherwise a false is returned.</returns>
         public static bool operator ==(PluginKey leftPluginKey, PluginKey rightPluginKey)
         {
-            // The same instance, or two nulls, count as equal before any hashing is done.
+            // The same instance, or two nulls, count as equal before any comparison is done.
             if (ReferenceEquals(leftPluginKey, rightPluginKey))
                 return true;
 
-            // A null on exactly one side is never equal, and this check keeps GetHashCode from
+            // A null on exactly one side is never equal, and this check keeps Equals from
             // being called on null.
             if (ReferenceEquals(leftPluginKey, null))
                 return false;
             if (ReferenceEquals(rightPluginKey, null))
                 return false;
 
-            // This uses the same hash comparison as Equals, so operator == and Equals always
-            // agree.
-            return leftPluginKey.GetHashCode() == rightPluginKey.GetHashCode();
+            // This uses the same comparison as Equals, so operator == and Equals always agree.
+            return leftPluginKey.Equals(rightPluginKey);
         }
 
         /// <summary>
@@ -210,8 +209,8 @@ namespace Ident.ObjectModel.Plugin
         public override string ToString()
         {
             // This yields the form "Name Version ApplicationMode", with each part separated by a
-            // single space.
-            return Name + " " + Version.ToString() + " " + ApplicationMode.ToString();
+            // single space; a part that is not set stays empty.
+            return Name + " " + Version + " " + ApplicationMode;
         }
     }
 }

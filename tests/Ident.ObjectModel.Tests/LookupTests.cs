@@ -160,6 +160,8 @@ namespace Ident.ObjectModel.Tests
             var samePluginKey = new PluginKey { Name = "Plugin", Version = RalsatraVersion.Parse("1.0.0"), ApplicationMode = Udt, PublicToken = "token" };
             Assert.True(pluginKey == samePluginKey && pluginKey.Equals(samePluginKey) && pluginKey.GetHashCode() == samePluginKey.GetHashCode());
             Assert.True(pluginKey != new PluginKey { Name = "Other", Version = RalsatraVersion.Parse("1.0.0"), ApplicationMode = Udt });
+            Assert.False(pluginKey.Equals(null) || pluginKey.Equals(pluginKey.GetHashCode()));
+            Assert.True(pluginKey != new PluginKey { Name = "UDT", Version = RalsatraVersion.Parse("1.0.0"), ApplicationMode = new ApplicationMode("Plugin") });
         }
 
         [Fact]

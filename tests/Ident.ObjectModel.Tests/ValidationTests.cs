@@ -141,6 +141,11 @@ namespace Ident.ObjectModel.Tests
             profile.AssayCompatibilityType = AssayCompatibilityType.Exclusive;
             profile.CyclingGroup = "group";
             Assert.Contains(ErrorMessages.Validation_AssayProfile_CyclingGroupUnnecessary, Errors(profile));
+
+            profile = new AssayProfile("Assay A", RalsatraVersion.Parse("1.0.0"), null, ActivationState.Active, "A", null);
+            Assert.Contains(ErrorMessages.Validation_AssayProfile_AtLeastOneRotorTypeNameExist, Errors(profile));
+            Assert.Null(profile.GetTargetProfileByName("HIV"));
+            Assert.Equal(CyclerType.MDx | CyclerType.RUO, profile.AllowedCyclerType);
         }
 
         [Fact]
@@ -156,6 +161,7 @@ namespace Ident.ObjectModel.Tests
             var repeated = new SampleProfile { NumberOfTubes = 101 };
             repeated.TargetProfileKeys.Add(new TargetProfileKey { TargetProfileName = "HIV" });
             repeated.TargetProfileKeys.Add(new TargetProfileKey { TargetProfileName = "HIV" });
+            repeated.TargetProfileKeys.Add(new TargetProfileKey { TargetProfileName = Labels.EmptyTubeProfileName });
             Assert.Equal(new[] { ErrorMessages.Validation_SampleProfile_NumberOfTubes, ErrorMessages.Validation_SampleProfile_TargetReferredOncePerSample }.OrderBy(m => m), Errors(repeated).OrderBy(m => m));
 
             var key = new TargetProfileKey { TargetProfileName = "HIV", IsQuantificationReference = true };
@@ -243,6 +249,16 @@ namespace Ident.ObjectModel.Tests
             }
         }
 
+        [HasSelfValidation]
+        private class FailingFinishRunSettings : FinishRunSystemSettings
+        {
+            [SelfValidation]
+            private void Fail(ValidationResults results)
+            {
+                results.AddResult(new ValidationResult("finish-run settings fail", this, "FinishRun", null, null));
+            }
+        }
+
         [Fact]
         public void SettingsReportMissingFoldersAndGatherTheirParts()
         {
@@ -258,10 +274,13 @@ namespace Ident.ObjectModel.Tests
                 WorklistSystemSettings = new WorklistSystemSettings(), UserManagementSystemSettings = new UserManagementSystemSettings(),
                 CalibrationSystemSettings = new CalibrationSystemSettings(), AnalysisSystemSettings = new AnalysisSystemSettings(),
                 ExperimentSystemSettings = new ExperimentSystemSettings(), ReportSystemSettings = new ReportSystemSettings(),
+                FinishRunSystemSettings = new FinishRunSystemSettings(),
             };
             Assert.Empty(Errors(system));
             system.ReportSystemSettings = new FailingReportSettings();
             Assert.Equal(new[] { "report settings fail" }, Errors(system));
+            system.FinishRunSystemSettings = new FailingFinishRunSettings();
+            Assert.Equal(new[] { "report settings fail", "finish-run settings fail" }, Errors(system));
         }
     }
 }

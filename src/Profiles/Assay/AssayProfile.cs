@@ -92,6 +92,12 @@ namespace Ident.ObjectModel.Profiles.Assay
             this.applicationMode = applicationMode;
 
             sampleProfiles = new RalsatraObservableList<SampleProfile>();
+            targetProfiles = new RalsatraObservableList<TargetProfile>();
+            allowedOpticalConfigurationIds = new RalsatraObservableList<int>(new System.Collections.Generic.List<int>());
+            rotorTypeNames = new RalsatraObservableList<string>(new System.Collections.Generic.List<string>());
+            reactionVolumes = new RalsatraObservableList<double>(new System.Collections.Generic.List<double>());
+            allowedCyclerType = CyclerType.MDx | CyclerType.RUO;
+            allowedDistributionChannels = new RalsatraObservableList<int>(new System.Collections.Generic.List<int>());
         }
 
         #region Persisted Properties

@@ -207,11 +207,10 @@ namespace Ident.ObjectModel.Profiles.Assay
 
             if (targetProfiles != targetProfileKeysCount)
             {
-                // Any list holding an empty tube entry skips the error, because those entries are
-                // left out of the distinct count and always make the two counts differ. In that
-                // case a real repeat alongside an empty tube is not reported.
-                bool containsEmptyTube = this.TargetProfileKeys.Select(y => y.TargetProfileName).Contains(Labels.EmptyTubeProfileName);
-                if (!containsEmptyTube)
+                // Empty tube entries are left out of the distinct count, so they alone may make
+                // the two counts differ; any difference beyond them is a repeat.
+                int emptyTubes = this.TargetProfileKeys.Count(y => y.TargetProfileName == Labels.EmptyTubeProfileName);
+                if (targetProfiles + emptyTubes != targetProfileKeysCount)
                 {
                     RalsatraMessage message = new RalsatraMessage(ErrorMessages.MessageKeys.Validation_SampleProfile_TargetReferredOncePerSample);
                     results.AddResult(new ValidationResult(message, this, "TargetProfileKeys", string.Empty, null));

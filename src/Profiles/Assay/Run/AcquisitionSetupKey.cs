@@ -172,8 +172,8 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         private static bool ArePropertiesEqual(AcquisitionSetupKey firstAcquisitionSetupKey, AcquisitionSetupKey secondAcquisitionSetupKey)
         {
             // Channel names compare without regard to case, for example "Green" equals "GREEN". A
-            // null name on either key throws here.
-            return firstAcquisitionSetupKey.ChannelSetupName.ToUpperInvariant() == secondAcquisitionSetupKey.ChannelSetupName.ToUpperInvariant() &&
+            // null name equals only a null name.
+            return firstAcquisitionSetupKey.ChannelSetupName?.ToUpperInvariant() == secondAcquisitionSetupKey.ChannelSetupName?.ToUpperInvariant() &&
                 firstAcquisitionSetupKey.CyclingStepNumber == secondAcquisitionSetupKey.CyclingStepNumber &&
                 firstAcquisitionSetupKey.RunProfileEntryIndex == secondAcquisitionSetupKey.RunProfileEntryIndex &&
                 firstAcquisitionSetupKey.RunProfileEntryType == secondAcquisitionSetupKey.RunProfileEntryType;
@@ -227,12 +227,12 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         }
 
         /// <summary>
-        /// A null ChannelSetupName throws here. The name is hashed in upper case, as equality
+        /// A null ChannelSetupName hashes as 0. The name is hashed in upper case, as equality
         /// compares it, so "Green" and "GREEN" hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return CyclingStepNumber.GetHashCode() ^ ChannelSetupName.ToUpperInvariant().GetHashCode() ^ RunProfileEntryType.GetHashCode() ^ RunProfileEntryIndex.GetHashCode();
+            return CyclingStepNumber.GetHashCode() ^ (ChannelSetupName?.ToUpperInvariant().GetHashCode() ?? 0) ^ RunProfileEntryType.GetHashCode() ^ RunProfileEntryIndex.GetHashCode();
         }
         #endregion
 
