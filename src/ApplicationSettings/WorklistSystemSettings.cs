@@ -40,7 +40,7 @@ namespace Ident.ObjectModel.ApplicationSettings
         /// </summary>
         bool shouldAllowTime;
         bool shouldAllowOperator;
-        bool verifyProcessingOfUnclearSampleAllowed;
+        bool isProcessingOfUnclearSampleAllowed;
         bool enableChecksumForLIMSImport;
 
         /// <summary>
@@ -196,18 +196,14 @@ namespace Ident.ObjectModel.ApplicationSettings
             }
         }
 
-        /// <summary>
-        /// The property name differs from its backing field. PropertyChanged uses the property name
-        /// so that bindings match.
-        /// </summary>
         public virtual bool IsProcessingOfUnclearSampleAllowed
         {
-            get { return this.verifyProcessingOfUnclearSampleAllowed; }
+            get { return this.isProcessingOfUnclearSampleAllowed; }
             set
             {
-                if (this.verifyProcessingOfUnclearSampleAllowed != value)
+                if (this.isProcessingOfUnclearSampleAllowed != value)
                 {
-                    this.verifyProcessingOfUnclearSampleAllowed = value;
+                    this.isProcessingOfUnclearSampleAllowed = value;
                     this.OnPropertyChanged("IsProcessingOfUnclearSampleAllowed");
                 }
             }

@@ -36,7 +36,7 @@ namespace Ident.ObjectModel.DataTypes
         /// if the object is locked by someone else, false if the object
         /// is not locked or locked by himself.
         /// </summary>
-        private bool verifyLocked = true;
+        private bool isLocked = true;
 
         /// <summary>
         /// User that is currently working with the locked object.
@@ -172,16 +172,15 @@ namespace Ident.ObjectModel.DataTypes
         {
             get
             {
-                // The property is named IsLocked, but the backing field is verifyLocked: true
-                // means locked by someone else, false means unlocked or locked by this instance.
-                return verifyLocked;
+                // true means locked by someone else, false means unlocked or locked by this instance.
+                return isLocked;
             }
 
             set
             {
-                if (verifyLocked != value)
+                if (isLocked != value)
                 {
-                    verifyLocked = value;
+                    isLocked = value;
 
                     OnPropertyChanged("IsLocked");
                 }

@@ -505,21 +505,17 @@ namespace Ident.ObjectModel.Experiments
             }
         }
 
-        /// <summary>
-        /// The public name differs from its backing field. The change notice uses the property
-        /// name.
-        /// </summary>
         public virtual bool IsProcessingOfUnclearSampleAllowed
         {
             get
             {
-                return verifyProcessingOfUnclearSampleAllowed;
+                return isProcessingOfUnclearSampleAllowed;
             }
             set
             {
-                if (verifyProcessingOfUnclearSampleAllowed != value)
+                if (isProcessingOfUnclearSampleAllowed != value)
                 {
-                    verifyProcessingOfUnclearSampleAllowed = value;
+                    isProcessingOfUnclearSampleAllowed = value;
                     OnPropertyChanged("IsProcessingOfUnclearSampleAllowed");
                 }
             }
@@ -704,7 +700,7 @@ namespace Ident.ObjectModel.Experiments
         private Guid applicationId;
         private CyclerType cyclerType;
         private QIAsymphonyInformation qiasymphonyInformation;
-        private bool verifyProcessingOfUnclearSampleAllowed;
+        private bool isProcessingOfUnclearSampleAllowed;
         #endregion
     }
 }

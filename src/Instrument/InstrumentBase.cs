@@ -19,10 +19,7 @@ namespace Ident.ObjectModel.Instrument
         /// with null.
         /// </summary>
         private InstrumentCalibrationInformation calibrationInformation;
-        /// <summary>
-        /// This backing field belongs to IsActivated despite its name.
-        /// </summary>
-        private bool verifyActivated;
+        private bool isActivated;
         /// <summary>
         /// InstrumentType and Port are marked NotPersisted, so they must be filled in again after
         /// loading.
@@ -85,12 +82,12 @@ namespace Ident.ObjectModel.Instrument
         {
             // Any number of instances may be set active here; the per-type limit is not checked in
             // this class.
-            get => this.verifyActivated;
+            get => this.isActivated;
             set
             {
-                if (this.verifyActivated != value)
+                if (this.isActivated != value)
                 {
-                    this.verifyActivated = value;
+                    this.isActivated = value;
                     OnPropertyChanged("IsActivated");
                 }
             }

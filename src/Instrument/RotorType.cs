@@ -26,10 +26,7 @@ namespace Ident.ObjectModel.Instrument
         /// </summary>
         private int rotorRadiusAdjustment;
         private int rotorCalibrationAdjustment;
-        /// <summary>
-        /// This backing field belongs to IsHidden despite its name.
-        /// </summary>
-        private bool verifyHidden;
+        private bool isHidden;
 
 
         public RotorType()
@@ -143,12 +140,12 @@ namespace Ident.ObjectModel.Instrument
         public bool IsHidden
         {
             // IsHidden is not virtual, unlike the other properties of this class.
-            get => this.verifyHidden;
+            get => this.isHidden;
             set
             {
-                if (this.verifyHidden != value)
+                if (this.isHidden != value)
                 {
-                    this.verifyHidden = value;
+                    this.isHidden = value;
                     OnPropertyChanged("IsHidden");
                 }
             }

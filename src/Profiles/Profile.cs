@@ -18,7 +18,7 @@ namespace Ident.ObjectModel.Profiles
         /// </summary>
         private string name;
         private RalsatraVersion version;
-        private bool verifyRalsatraProfile = false;
+        private bool isRalsatraProfile = false;
         /// <summary>
         /// Defaults to the local time at construction; a deserialized or explicitly assigned value
         /// overrides it.
@@ -87,12 +87,12 @@ namespace Ident.ObjectModel.Profiles
         {
             // The field name differs from the property name; the notification uses the property
             // name IsRalsatraProfile.
-            get { return verifyRalsatraProfile; }
+            get { return isRalsatraProfile; }
             set
             {
-                if (verifyRalsatraProfile != value)
+                if (isRalsatraProfile != value)
                 {
-                    verifyRalsatraProfile = value;
+                    isRalsatraProfile = value;
                     OnPropertyChanged("IsRalsatraProfile");
                 }
             }

@@ -18,7 +18,7 @@ namespace Ident.ObjectModel.Utility
 		private DateTime begin;
 		private DateTime end;
 		private bool closed;
-		private bool verifySearchable;
+		private bool isSearchable;
 
 		/// <summary>
 		/// Name to display
@@ -127,15 +127,15 @@ namespace Ident.ObjectModel.Utility
 		{
 			get
 			{
-				return verifySearchable;
+				return isSearchable;
 			}
 			set
 			{
 				// The field name differs from the property, but the change notice must carry
 				// "IsSearchable" to reach bindings.
-				if (verifySearchable != value)
+				if (isSearchable != value)
 				{
-					verifySearchable = value;
+					isSearchable = value;
 					OnPropertyChanged("IsSearchable");
 				}
 			}

@@ -187,14 +187,12 @@ namespace Ident.ObjectModel.Worklists
 		///<summary>gets or sets if the worklists data is locked and cannot be modified</summary>
 		public virtual bool IsLocked
 		{
-			// The lock state is stored in verifyLocked. The property name and the field name
-			// differ, so searches by name have to take both into account.
-			get{return(verifyLocked);}
+			get{return(isLocked);}
 			set
 			{
-				if(verifyLocked != value)
+				if(isLocked != value)
 				{
-					verifyLocked = value;
+					isLocked = value;
 					OnPropertyChanged("IsLocked");
 				}
 			}
@@ -202,13 +200,12 @@ namespace Ident.ObjectModel.Worklists
 		///<summary>gets or sets if the worklists is mark as finished and cannot be run any more</summary>
 		public virtual bool IsMarkedAsFinished
 		{
-			// The finished state is stored in verifyMarkedAsFinished.
-			get{return(verifyMarkedAsFinished);}
+			get{return(isMarkedAsFinished);}
 			set
 			{
-				if(verifyMarkedAsFinished != value)
+				if(isMarkedAsFinished != value)
 				{
-					verifyMarkedAsFinished = value;
+					isMarkedAsFinished = value;
 					OnPropertyChanged("IsMarkedAsFinished");
 				}
 			}
@@ -706,9 +703,9 @@ namespace Ident.ObjectModel.Worklists
 
 		private DateTime? lastUsedDate;
 
-		private bool verifyLocked;
+		private bool isLocked;
 
-		private bool verifyMarkedAsFinished;
+		private bool isMarkedAsFinished;
 
 		private double reactionVolume;
 

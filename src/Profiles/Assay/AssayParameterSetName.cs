@@ -23,7 +23,7 @@ namespace Ident.ObjectModel.Profiles.Assay
     {
         #region fields
 
-        bool verifyRalsatraOriginal = default(bool);
+        bool isRalsatraOriginal = default(bool);
         int? majorVersion;
         string name = String.Empty;
 
@@ -36,14 +36,14 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// </summary>
         public virtual bool IsRalsatraOriginal
         {
-            get { return verifyRalsatraOriginal; }
+            get { return isRalsatraOriginal; }
             set
             {
                 // Raises PropertyChanged only on a real change, so assigning the same value
                 // notifies no one.
-                if (verifyRalsatraOriginal != value)
+                if (isRalsatraOriginal != value)
                 {
-                    verifyRalsatraOriginal = value;
+                    isRalsatraOriginal = value;
                     OnPropertyChanged("IsRalsatraOriginal");
                 }
             }

@@ -40,11 +40,11 @@ namespace Ident.ObjectModel.Profiles.Assay
         private bool restrictOpticalConfiguration;
 
         //QIAsymphony specific elements to determine whether the assay is a GenSample assay or a GenExtraction assay depending on the result of the verification tasks defined in activity diagram
-        private bool verifyQuantitative = false;
-        private bool verifyConcentrationFactorDefined = false;
+        private bool isQuantitative = false;
+        private bool isConcentrationFactorDefined = false;
         private double? sampleInputVolume = null;
         private double? eluateVolume = null;
-        private bool verifyFinalized = false;
+        private bool isFinalized = false;
 
         private ActivationState activationState;
 
@@ -56,9 +56,9 @@ namespace Ident.ObjectModel.Profiles.Assay
         private bool restrictDistributionChannel;
 
         // New property for the QIAsymphony DSP
-        private bool verifyQIAsymphonySpasUsedUpfront = false;
-        private bool verifySampleSplitOverTubes = false;
-        private bool verifyKitIdentificationEntered = false;
+        private bool isQIAsymphonySpasUsedUpfront = false;
+        private bool isSampleSplitOverTubes = false;
+        private bool isKitIdentificationEntered = false;
         private RalsatraVersion originalPluginVersion;
 
         /// <summary>
@@ -437,13 +437,13 @@ namespace Ident.ObjectModel.Profiles.Assay
         {
             get
             {
-                return this.verifyQuantitative;
+                return this.isQuantitative;
             }
             set
             {
-                if (this.verifyQuantitative != value)
+                if (this.isQuantitative != value)
                 {
-                    this.verifyQuantitative = value;
+                    this.isQuantitative = value;
                     OnPropertyChanged("IsQuantitative");
                 }
             }
@@ -456,13 +456,13 @@ namespace Ident.ObjectModel.Profiles.Assay
         {
             get
             {
-                return this.verifyConcentrationFactorDefined;
+                return this.isConcentrationFactorDefined;
             }
             set
             {
-                if (this.verifyConcentrationFactorDefined != value)
+                if (this.isConcentrationFactorDefined != value)
                 {
-                    this.verifyConcentrationFactorDefined = value;
+                    this.isConcentrationFactorDefined = value;
                     OnPropertyChanged("IsConcentrationFactorDefined");
                 }
             }
@@ -515,13 +515,13 @@ namespace Ident.ObjectModel.Profiles.Assay
         {
             get
             {
-                return this.verifyFinalized;
+                return this.isFinalized;
             }
             set
             {
-                if (this.verifyFinalized != value)
+                if (this.isFinalized != value)
                 {
-                    this.verifyFinalized = value;
+                    this.isFinalized = value;
                     OnPropertyChanged("IsFinalized");
                 }
             }
@@ -566,13 +566,13 @@ namespace Ident.ObjectModel.Profiles.Assay
         {
             get
             {
-                return this.verifyQIAsymphonySpasUsedUpfront;
+                return this.isQIAsymphonySpasUsedUpfront;
             }
             set
             {
-                if (this.verifyQIAsymphonySpasUsedUpfront != value)
+                if (this.isQIAsymphonySpasUsedUpfront != value)
                 {
-                    this.verifyQIAsymphonySpasUsedUpfront = value;
+                    this.isQIAsymphonySpasUsedUpfront = value;
                     OnPropertyChanged("IsQIAsymphonySpasUsedUpfront");
                 }
             }
@@ -585,13 +585,13 @@ namespace Ident.ObjectModel.Profiles.Assay
         {
             get
             {
-                return this.verifySampleSplitOverTubes;
+                return this.isSampleSplitOverTubes;
             }
             set
             {
-                if (this.verifySampleSplitOverTubes != value)
+                if (this.isSampleSplitOverTubes != value)
                 {
-                    this.verifySampleSplitOverTubes = value;
+                    this.isSampleSplitOverTubes = value;
                     OnPropertyChanged("IsSampleSplitOverTubes");
                 }
             }
@@ -601,12 +601,12 @@ namespace Ident.ObjectModel.Profiles.Assay
         /// </summary>
         public virtual bool IsKitIdentificationEntered
         {
-            get { return this.verifyKitIdentificationEntered; }
+            get { return this.isKitIdentificationEntered; }
             set
             {
-                if (this.verifyKitIdentificationEntered != value)
+                if (this.isKitIdentificationEntered != value)
                 {
-                    this.verifyKitIdentificationEntered = value;
+                    this.isKitIdentificationEntered = value;
                     OnPropertyChanged("IsKitIdentificationEntered");
                 }
             }

@@ -19,7 +19,7 @@ namespace Ident.ObjectModel.Profiles.Assay
     {
         private string targetProfileName;
         private int? relativeTubePosition;
-        private bool verifyQuantificationReference;
+        private bool isQuantificationReference;
         private double? givenConcentration;
 
         #region Constructors
@@ -75,14 +75,14 @@ namespace Ident.ObjectModel.Profiles.Assay
         {
             get
             {
-                return this.verifyQuantificationReference;
+                return this.isQuantificationReference;
             }
 
             set
             {
-                if (this.verifyQuantificationReference != value)
+                if (this.isQuantificationReference != value)
                 {
-                    this.verifyQuantificationReference = value;
+                    this.isQuantificationReference = value;
                     this.OnPropertyChanged("IsQuantificationReference");
                 }
             }

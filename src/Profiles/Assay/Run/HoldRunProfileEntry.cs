@@ -48,22 +48,18 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
             }
         }
 
-        /// <summary>
-        /// Stored in a field named verifyDenature; the public name differs, and the change
-        /// notification uses the public name.
-        /// </summary>
         public virtual bool IsDenature
         {
             get
             {
-                return this.verifyDenature;
+                return this.isDenature;
             }
 
             set
             {
-                if (this.verifyDenature != value)
+                if (this.isDenature != value)
                 {
-                    this.verifyDenature = value;
+                    this.isDenature = value;
                     this.OnPropertyChanged("IsDenature");
                 }
             }
@@ -73,14 +69,14 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         {
             get
             {
-                return this.verifyCalibrationStep;
+                return this.isCalibrationStep;
             }
 
             set
             {
-                if (this.verifyCalibrationStep != value)
+                if (this.isCalibrationStep != value)
                 {
-                    this.verifyCalibrationStep = value;
+                    this.isCalibrationStep = value;
                     this.OnPropertyChanged("IsCalibrationStep");
                 }
             }
@@ -102,7 +98,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
 
         private double temperature;
         private int duration;
-        private bool verifyDenature;
-        private bool verifyCalibrationStep;
+        private bool isDenature;
+        private bool isCalibrationStep;
     }
 }

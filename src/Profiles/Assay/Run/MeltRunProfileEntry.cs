@@ -154,14 +154,14 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         {
             get
             {
-                return this.verifyGainOptimization;
+                return this.isGainOptimization;
             }
 
             set
             {
-                if (this.verifyGainOptimization != value)
+                if (this.isGainOptimization != value)
                 {
-                    this.verifyGainOptimization = value;
+                    this.isGainOptimization = value;
                     this.OnPropertyChanged("IsGainOptimization");
                 }
             }
@@ -211,7 +211,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         private double temperatureStep;
         private int rotorSpeed;
         private bool keepLedOn;
-        private bool verifyGainOptimization;
+        private bool isGainOptimization;
         private double autoGainUpperLimit;
         private IRalsatraObservableList<AcquisitionSetupKey> aquisitionSetupKeys;
 

@@ -38,7 +38,7 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         private int autoGainTemperature;
         private bool autoGainBefore;
         private bool setAutoGainTemperature;
-        private bool verifyAutogainForAllTubesOfAssay;
+        private bool isAutoGainForAllTubesOfAssay;
 
         #endregion private variables
 
@@ -129,14 +129,14 @@ namespace Ident.ObjectModel.Profiles.Assay.Run
         {
             get
             {
-                return this.verifyAutogainForAllTubesOfAssay;
+                return this.isAutoGainForAllTubesOfAssay;
             }
 
             set
             {
-                if (this.verifyAutogainForAllTubesOfAssay != value)
+                if (this.isAutoGainForAllTubesOfAssay != value)
                 {
-                    this.verifyAutogainForAllTubesOfAssay = value;
+                    this.isAutoGainForAllTubesOfAssay = value;
                     this.OnPropertyChanged("IsAutoGainForAllTubesOfAssay");
                 }
             }
