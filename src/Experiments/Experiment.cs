@@ -466,10 +466,7 @@ namespace Ident.ObjectModel.Experiments
             get { return runRelease; }
             set
             {
-                // The casts to object force a reference comparison, which bypasses any == operator
-                // RunRelease may define. An equal but separate instance therefore still counts as
-                // a change.
-                if ((object)runRelease != (object)value)
+                if (runRelease != value)
                 {
                     runRelease = value;
                     OnPropertyChanged("RunRelease");
@@ -495,9 +492,7 @@ namespace Ident.ObjectModel.Experiments
             get { return qiasymphonyInformation; }
             set
             {
-                // Reference comparison, as for RunRelease: a new instance with equal content still
-                // replaces the old one and raises the notice.
-                if ((object)qiasymphonyInformation != (object)value)
+                if (qiasymphonyInformation != value)
                 {
                     qiasymphonyInformation = value;
                     OnPropertyChanged("QIAsymphonyInformation");

@@ -436,8 +436,7 @@ namespace Ident.ObjectModel.Experiments
         {
             // Positions shared by several targets appear only once; with no targets the result is
             // an empty list.
-            var tubePositions = this.Targets.SelectMany(target => target.TubePositions, (target, position) => position).Distinct().ToList();
-            return tubePositions;
+            return this.Targets.SelectMany(target => target.TubePositions, (target, position) => position).Distinct().ToList();
         }
 
         /// <summary>
