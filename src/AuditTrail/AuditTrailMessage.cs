@@ -22,7 +22,7 @@ namespace Ident.ObjectModel.AuditTrail
 		/// Backing field for LogMessage. It stays null when an entry is built from a message ID and
 		/// the two message texts instead of from a message object.
 		/// </summary>
-		private RalsatraMessageBase qiagenMessage;
+		private RalsatraMessageBase ralsatraMessage;
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="AuditTrailMessage"/> class for deserialization purposes only.
@@ -211,25 +211,25 @@ namespace Ident.ObjectModel.AuditTrail
 		/// </summary>
 		public RalsatraMessageBase LogMessage
 		{
-			get { return qiagenMessage; }
+			get { return ralsatraMessage; }
 			private set
 			{
 				// A reference check, so assigning the same message object again does not render
 				// its texts a second time.
-				if (!ReferenceEquals(qiagenMessage, value))
+				if (!ReferenceEquals(ralsatraMessage, value))
 				{
-					qiagenMessage = value;
+					ralsatraMessage = value;
                     // A null message leaves MessageId and both texts at their previous values,
                     // which in a fresh instance are zero and null.
-                    if (qiagenMessage != null)
+                    if (ralsatraMessage != null)
                     {
-                        MessageId = qiagenMessage.MessageId.Id;
+                        MessageId = ralsatraMessage.MessageId.Id;
                         // The invariant-culture rendering is the one stored as
                         // MessageInDefaultLanguage, so it does not change with the user's culture.
-                        MessageInDefaultLanguage = qiagenMessage.ToString(CultureInfo.InvariantCulture);
+                        MessageInDefaultLanguage = ralsatraMessage.ToString(CultureInfo.InvariantCulture);
                         // The text is fixed in the thread culture at the moment of logging.
                         // Changing the culture later does not update an entry that already exists.
-                        MessageInSystemLanguage = qiagenMessage.ToString(CultureInfo.CurrentCulture);
+                        MessageInSystemLanguage = ralsatraMessage.ToString(CultureInfo.CurrentCulture);
                     }
 				}
 			}

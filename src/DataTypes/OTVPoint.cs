@@ -11,14 +11,14 @@ namespace Ident.ObjectModel.DataTypes
     {
         #region Fields
         /// <summary>
-        /// First value of point.
+        /// Required value of point.
         /// </summary>
-        private double first;
+        private double required;
 
         /// <summary>
-        /// Second value of point.
+        /// Applied value of point.
         /// </summary>
-        private double second;
+        private double applied;
         #endregion
 
         #region Constructor
@@ -29,9 +29,8 @@ namespace Ident.ObjectModel.DataTypes
         /// <param name="applied">The applied.</param>
         public OTVPoint(double set, double applied)
         {
-            // set is stored as Required and applied as Applied.
-            first = set;
-            second = applied;
+            required = set;
+            this.applied = applied;
         }
 
         /// <summary>
@@ -52,14 +51,14 @@ namespace Ident.ObjectModel.DataTypes
         {
             get
             {
-                return first;
+                return required;
             }
 
             // Unlike the other model types, these setters raise no change notification, so bound
             // views will not refresh when a point is edited in place.
             set
             {
-                first = value;
+                required = value;
             }
         }
 
@@ -71,12 +70,12 @@ namespace Ident.ObjectModel.DataTypes
         {
             get
             {
-                return second;
+                return applied;
             }
 
             set
             {
-                second = value;
+                applied = value;
             }
         }
 
